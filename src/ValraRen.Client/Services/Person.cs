@@ -14,6 +14,29 @@ namespace ValraRen.Client.Services
 {
 	public partial class Person : IServiceOperations<ValraRenApi>, IPerson
     {
+        /// <summary>
+        /// Initializes a new instance of the Person class.
+        /// </summary>
+        /// <param name='client'>
+        /// Reference to the service client.
+        /// </param>
+        /// <exception cref="System.ArgumentNullException">
+        /// Thrown when a required parameter is null
+        /// </exception>
+        public Person(ValraRenApi client)
+        {
+            if (client == null)
+            {
+                throw new System.ArgumentNullException("client");
+            }
+            this.Client = client;
+        }
+
+        /// <summary>
+        /// Gets a reference to the ValraRenApi
+        /// </summary>
+        public ValraRenApi Client { get; private set; }
+
         public async Task<HttpOperationResponse<IList<PersonListModel>>> GetListSearchUriAsyncWithHttpMessagesAsync(string filterpersonType = null, bool? filterisActiveOnly = default(bool?), bool? filterhasAllocations = default(bool?), bool? filterhasTemporaryAllocations = default(bool?), string filtersearchTerm = null, string filtersearchTermStartsWith = null, string filterdisplayNameContains = null, string filterdisplayNameStartsWith = null, Guid? filterpersonId = default(Guid?), IList<Guid?> filterpersonIds = null, int? filterpersonTypeId = default(int?), IList<int?> filterpersonTypeIds = null, Guid? filterpersonStatusId = default(Guid?), IList<Guid?> filterpersonStatusIds = null, string filtersort = null, bool? filterisLaunchLocationSet = default(bool?), bool? filterisHomeLocationSet = default(bool?), bool? filterisProviderUser = default(bool?), Guid? filterdepartmentId = default(Guid?), IList<Guid?> filterdepartmentIds = null, bool? filterisDepartmentAdministrator = default(bool?), bool? filterisDepartmentManager = default(bool?), Guid? filternotDepartmentId = default(Guid?), IList<Guid?> filternotDepartmentIds = null, Guid? filtersiteLevelId = default(Guid?), IList<Guid?> filtersiteLevelIds = null, Guid? filterregionId = default(Guid?), IList<Guid?> filterregionIds = null, Guid? filtersiteLocationId = default(Guid?), IList<Guid?> filtersiteLocationIds = null, Guid? filtercityId = default(Guid?), IList<Guid?> filtercityIds = null, Guid? filtercountryId = default(Guid?), IList<Guid?> filtercountryIds = null, Guid? filterhomeLocationId = default(Guid?), IList<Guid?> filterhomeLocationIds = null, Guid? filterreportsToPersonId = default(Guid?), IList<Guid?> filterreportsToPersonIds = null, Guid? filterdirectReportsPersonId = default(Guid?), IList<Guid?> filterdirectReportsPersonIds = null, bool? filterhasReportsTo = default(bool?), bool? filterhasDirectReports = default(bool?), int? filterstatusChangedLastXSeconds = default(int?), int? filterstatusChangedLastXMinutes = default(int?), int? filterstatusChangedLastXHours = default(int?), System.DateTime? filterstatusChangedSinceDateUTC = default(System.DateTime?), bool? filterisMyTeam = default(bool?), bool? filterisMyNeighbourhood = default(bool?), Guid? filterlookupForAllocationAssetId = default(Guid?), bool? filterisAuthorisedAllocationSearch = default(bool?), int? filtertop = default(int?), int? filterskip = default(int?), int? filterpageSize = default(int?), int? filterpage = default(int?), Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             bool _shouldTrace = ServiceClientTracing.IsEnabled;

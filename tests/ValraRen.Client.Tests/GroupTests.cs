@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using ValraRen.Client.Services;
+using ValraRen.Client.Services.Models;
+using Xunit;
+
+namespace ValraRen.Client.Tests
+{
+    public class GroupTests
+    {
+        private static readonly Guid Id1 = new Guid("11111111-1111-1111-1111-111111111111");
+        private static readonly Guid Id2 = new Guid("22222222-2222-2222-2222-222222222222");
+
+        [Fact]
+        public void PinSearchSendsFiltersInTheQuery()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/pin/searchpinuri", "[{\"groupLabel\":\"Level 1\",\"siteLevelName\":\"L1\"}]");
+
+            var groups = standIn.Client.Pin.SearchPinUri(filtercode: "A 1", filterpinIds: new List<Guid?> { Id1, Id2 });
+
+            Assert.Equal("GET", standIn.Received.Method);
+            Assert.Equal("?filter.code=A%201&filter.pinIds=" + Id1 + "&filter.pinIds=" + Id2, standIn.Received.RawQuery);
+            Assert.Equal("Level 1", groups.Single().GroupLabel);
+        }
+
+        [Fact]
+        public void ReservationPagedUriUsesItsDocumentedRoute()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/reservation/person/" + Id1 + "/", "{\"total\":3,\"pageSize\":10,\"data\":[]}");
+
+            var page = standIn.Client.Reservation.GetPersonReservationsPagedUriAsync(Id1, Id2, criteriapageSize: 10);
+
+            Assert.Equal("?criteria.personId=" + Id2 + "&criteria.pageSize=10", standIn.Received.RawQuery);
+            Assert.Equal(3, page.Total);
+        }
+
+        [Fact]
+        public void SearchCriteriaPostsTheFilter()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/client/search", "{\"items\":[{\"itemName\":\"Desk 7\",\"itemTypeId\":27}]}");
+
+            var result = standIn.Client.Search.SearchCriteria(new SearchFilterModel { SearchTerm = "desk", ItemTypeId = new List<int?> { 27 } });
+
+            var body = JObject.Parse(standIn.Received.Body);
+            Assert.Equal("desk", (string)body["searchTerm"]);
+            Assert.Equal(27, (int)body["itemTypeId"][0]);
+            Assert.Equal("Desk 7", result.Items.Single().ItemName);
+        }
+
+        [Fact]
+        public void PersonLogonAuditSearchUriSendsFiltersInTheQuery()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/personlogonaudit/searchuri", "[{\"username\":\"ann\",\"ipAddress\":\"10.0.0.1\"}]");
+
+            var audits = standIn.Client.PersonLogonAudit.SearchUriAsync(filterpersonId: Id1, filterlastXDays: 7);
+
+            Assert.Equal("?filter.personId=" + Id1 + "&filter.lastXDays=7", standIn.Received.RawQuery);
+            Assert.Equal("10.0.0.1", audits.Single().IpAddress);
+        }
+
+        [Fact]
+        public void DashboardLookupSiteLevelPostsTheFilter()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/dashboard/lookupsitelevel", "{\"name\":\"HQ\",\"siteLevelId\":\"" + Id2 + "\"}");
+
+            var report = standIn.Client.Dashboard.GetLookupSiteLevelWithHttpMessagesAsync(new SiteLevelLookupFilterModel { CityId = Id1 }).Result.Body;
+
+            Assert.Equal(Id1, (Guid)JObject.Parse(standIn.Received.Body)["cityId"]);
+            Assert.Equal("HQ", report.Name);
+            Assert.Equal(Id2, report.SiteLevelId);
+        }
+
+        [Fact]
+        public void ReportDataSendsDatesAndListsInTheQuery()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/reportdata/occupancydatehistoryrecords", "[{\"assetName\":\"Desk 1\",\"dateKey\":20260102}]");
+
+            var records = standIn.Client.ReportData.GetOccupancyDateHistoryRecordsAsyncWithHttpMessagesAsync(
+                filterdateFrom: new DateTime(2026, 1, 2, 0, 0, 0, DateTimeKind.Utc), filtersiteLevelIds: new List<Guid?> { Id1 }).Result.Body;
+
+            Assert.Equal("?filter.dateFrom=2026-01-02T00%3A00%3A00Z&filter.siteLevelIds=" + Id1, standIn.Received.RawQuery);
+            Assert.Equal(20260102, records.Single().DateKey);
+        }
+    }
+}
