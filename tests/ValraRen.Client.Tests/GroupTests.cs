@@ -89,5 +89,18 @@ namespace ValraRen.Client.Tests
             Assert.Equal("?filter.dateFrom=2026-01-02T00%3A00%3A00Z&filter.siteLevelIds=" + Id1, standIn.Received.RawQuery);
             Assert.Equal(20260102, records.Single().DateKey);
         }
+
+        [Fact]
+        public void ReportAssetReportPutsIdAndDaysInThePath()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/report/assetreport/" + Id1 + "/30", "{\"assetName\":\"Desk 9\",\"allocationCount\":4}");
+
+            var report = standIn.Client.Report.AssetReport(Id1, 30);
+
+            Assert.Equal("POST", standIn.Received.Method);
+            Assert.Equal("Desk 9", report.AssetName);
+            Assert.Equal(4, report.AllocationCount);
+        }
     }
 }
