@@ -102,5 +102,29 @@ namespace ValraRen.Client.Tests
             Assert.Equal("Desk 9", report.AssetName);
             Assert.Equal(4, report.AllocationCount);
         }
+        [Fact]
+        public void SettingsVisiblePersonFieldsForPinIdParsesTheFields()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/settings/visiblepersonfieldsforpinid/" + Id1, "{\"emailAddress\":true,\"phone\":false}");
+
+            var fields = standIn.Client.Settings.GetVisiblePersonFieldsForPinId(Id1);
+
+            Assert.Equal("GET", standIn.Received.Method);
+            Assert.True(fields.EmailAddress);
+            Assert.False(fields.Phone);
+        }
+
+        [Fact]
+        public void ShellAddRegionByNamePostsTheName()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/shell/addregionbyname/" + Id1, "\"" + Id2 + "\"");
+
+            var regionId = standIn.Client.Shell.AddRegionByName(Id1, new NameModel { Name = "North" });
+
+            Assert.Equal("North", (string)JObject.Parse(standIn.Received.Body)["name"]);
+            Assert.Equal(Id2, regionId);
+        }
     }
 }
