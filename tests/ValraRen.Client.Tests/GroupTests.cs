@@ -126,5 +126,27 @@ namespace ValraRen.Client.Tests
             Assert.Equal("North", (string)JObject.Parse(standIn.Received.Body)["name"]);
             Assert.Equal(Id2, regionId);
         }
+        [Fact]
+        public void BookingMapBySiteLevelIdSendsIdInPathAndFiltersInQuery()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/booking/bookingmapbysitelevelid/" + Id1, "{\"mapPath\":\"l1.svg\",\"maxDesksAllowed\":12}");
+
+            var map = standIn.Client.Booking.GetBookingMapBySiteLevelId(Id1, filterassetIds: new List<Guid?> { Id2 });
+
+            Assert.Equal("?filter.assetIds=" + Id2, standIn.Received.RawQuery);
+            Assert.Equal("l1.svg", map.MapPath);
+            Assert.Equal(12, map.MaxDesksAllowed);
+        }
+
+        [Fact]
+        public void MapMovePinToSiteLevelPostsBothIdsInThePath()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/map/movepintositelevel/" + Id1 + "/" + Id2, "\"" + Id2 + "\"");
+
+            Assert.Equal(Id2, standIn.Client.Map.MovePinToSiteLevel(Id1, Id2));
+            Assert.Equal("POST", standIn.Received.Method);
+        }
     }
 }
