@@ -148,5 +148,63 @@ namespace ValraRen.Client.Tests
             Assert.Equal(Id2, standIn.Client.Map.MovePinToSiteLevel(Id1, Id2));
             Assert.Equal("POST", standIn.Received.Method);
         }
+        [Fact]
+        public void CountryGet1PutsShowDeletedInThePath()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/country/" + Id1 + "/true", "{\"name\":\"Ireland\",\"zoomLevel\":6}");
+
+            var country = standIn.Client.Country.Get1(Id1, true);
+
+            Assert.Equal("Ireland", country.Name);
+            Assert.Equal(6, country.ZoomLevel);
+        }
+
+        [Fact]
+        public void CityAddPostsTheModel()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/city", "\"" + Id2 + "\"");
+
+            var cityId = standIn.Client.City.Add(new CityModel { Name = "Cork", ZoomLevel = 9 });
+
+            var body = JObject.Parse(standIn.Received.Body);
+            Assert.Equal("Cork", (string)body["name"]);
+            Assert.Equal(9, (int)body["zoomLevel"]);
+            Assert.Equal(Id2, cityId);
+        }
+
+        [Fact]
+        public void RegionPutSendsTheChangedFields()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("PUT", "/api/region/" + Id1, "{}");
+
+            standIn.Client.Region.Put(Id1, new Dictionary<string, object> { { "name", "West" } });
+
+            Assert.Equal("West", (string)JObject.Parse(standIn.Received.Body)["name"]);
+        }
+
+        [Fact]
+        public void LocationGetAllParsesTheLocations()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/location/all", "[{\"xPos\":10.5,\"width\":3}]");
+
+            var locations = standIn.Client.Location.GetAll();
+
+            Assert.Equal(10.5, locations.Single().XPos);
+            Assert.Equal("GET", standIn.Received.Method);
+        }
+
+        [Fact]
+        public void NeighbourhoodAddByNamePutsTheNameInThePath()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/neighbourhood/addbyname/Quiet zone", "\"" + Id1 + "\"");
+
+            Assert.Equal(Id1, standIn.Client.Neighbourhood.AddByName("Quiet zone"));
+            Assert.Equal("POST", standIn.Received.Method);
+        }
     }
 }
