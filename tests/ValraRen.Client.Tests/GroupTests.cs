@@ -206,5 +206,50 @@ namespace ValraRen.Client.Tests
             Assert.Equal(Id1, standIn.Client.Neighbourhood.AddByName("Quiet zone"));
             Assert.Equal("POST", standIn.Received.Method);
         }
+        [Fact]
+        public void SiteGetParsesTheSite()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/site/" + Id1, "{\"addressLine1\":\"1 Quay St\",\"city\":{\"name\":\"Galway\"}}");
+
+            var site = standIn.Client.Site.Get(Id1);
+
+            Assert.Equal("1 Quay St", site.AddressLine1);
+            Assert.Equal("Galway", site.City.Name);
+        }
+
+        [Fact]
+        public void SiteLevelClonePostsTheOptions()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/sitelevel/clonesitelevel/" + Id1, "{}");
+
+            standIn.Client.SiteLevel.CloneSiteLevelAsync(Id1, new SiteLevelCloneOptionsModel { NewSiteLevelName = "Level 2", IsIncludeAssets = true });
+
+            var body = JObject.Parse(standIn.Received.Body);
+            Assert.Equal("Level 2", (string)body["newSiteLevelName"]);
+            Assert.True((bool)body["isIncludeAssets"]);
+        }
+
+        [Fact]
+        public void SiteLevelNeighbourhoodSearchUriSendsFiltersInTheQuery()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/sitelevelneighbourhood/searchuri", "[{\"siteLevelNeighbourhoodId\":\"" + Id2 + "\"}]");
+
+            var found = standIn.Client.SiteLevelNeighbourhood.SearchUri(filtersiteLevelIds: new List<Guid?> { Id1 });
+
+            Assert.Equal("?filter.siteLevelIds=" + Id1, standIn.Received.RawQuery);
+            Assert.Equal(Id2, found.Single().SiteLevelNeighbourhoodId);
+        }
+
+        [Fact]
+        public void SiteLocationDeleteSendsDelete()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("DELETE", "/api/sitelocation/" + Id1, "true");
+
+            Assert.Equal(true, standIn.Client.SiteLocation.Delete(Id1));
+        }
     }
 }
