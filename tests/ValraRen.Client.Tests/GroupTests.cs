@@ -251,5 +251,54 @@ namespace ValraRen.Client.Tests
 
             Assert.Equal(true, standIn.Client.SiteLocation.Delete(Id1));
         }
+        [Fact]
+        public void IntegrationProviderGetDetailedNew1PutsTheTypeInThePath()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/integrationprovider/detailednew/3", "{\"name\":\"Exchange\",\"integrationProviderTypeId\":3}");
+
+            var provider = standIn.Client.IntegrationProvider.GetDetailedNew1(3);
+
+            Assert.Equal("Exchange", provider.Name);
+            Assert.Equal(3, provider.IntegrationProviderTypeId);
+        }
+
+        [Fact]
+        public void IntegrationProviderEmbravaAddPostsTheModel()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/integrationproviderembrava", "\"" + Id1 + "\"");
+
+            var id = standIn.Client.IntegrationProviderEmbrava.Add(new IntegrationProviderEmbravaNewModel { Name = "Signs", OrganizationId = "org-7" });
+
+            Assert.Equal("org-7", (string)JObject.Parse(standIn.Received.Body)["organizationId"]);
+            Assert.Equal(Id1, id);
+        }
+
+        [Fact]
+        public void IntegrationProviderPointGrabRegisterEventWebhookPostsTheId()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/integrationproviderpointgrab/registereventwebhook/" + Id1, "{\"messageText\":\"registered\",\"isError\":false}");
+
+            var detail = standIn.Client.IntegrationProviderPointGrab.RegisterEventWebhook(Id1);
+
+            Assert.Equal("registered", detail.MessageText);
+            Assert.False(detail.IsError);
+        }
+
+        [Fact]
+        public void WebhookEmbravaGetWorkSpacePostsTheRequest()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/webhookembrava/workspace", "{\"assetId\":\"" + Id2 + "\",\"name\":\"Desk 12\",\"floor\":\"2\"}");
+
+            var space = standIn.Client.WebhookEmbrava.GetWorkSpaceAsync(new WorkspaceAssetRequestModel { Email = "ann@example.com", Floor = "2" });
+
+            var body = JObject.Parse(standIn.Received.Body);
+            Assert.Equal("ann@example.com", (string)body["email"]);
+            Assert.Equal(Id2, space.AssetId);
+            Assert.Equal("Desk 12", space.Name);
+        }
     }
 }
