@@ -300,5 +300,84 @@ namespace ValraRen.Client.Tests
             Assert.Equal(Id2, space.AssetId);
             Assert.Equal("Desk 12", space.Name);
         }
+        [Fact]
+        public void AccountSetUserPasswordSendsPathAndBody()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/account/setuserpassword/" + Id1 + "/reset-42", "{}");
+
+            standIn.Client.Account.SetUserPassword(Id1, new SetPasswordModel { NewPassword = "n3w" }, "reset-42");
+
+            Assert.Equal("n3w", (string)JObject.Parse(standIn.Received.Body)["newPassword"]);
+        }
+
+        [Fact]
+        public void AssetTypeSearchUriSendsFiltersInTheQuery()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/assettype/searchuri", "[{\"code\":\"DSK\",\"name\":\"Desk\"}]");
+
+            var types = standIn.Client.AssetType.SearchUri(filterisDesk: true, filterisInUse: false);
+
+            Assert.Equal("?filter.isDesk=true&filter.isInUse=false", standIn.Received.RawQuery);
+            Assert.Equal("DSK", types.Single().Code);
+        }
+
+        [Fact]
+        public void AttributeUpdateValueSendsIdsInPathAndModelInBody()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("PUT", "/api/attribute/updateattributevalue/" + Id1 + "/" + Id2, "{}");
+
+            standIn.Client.Attribute.UpdateAttributeValue(Id1, Id2, new AttributeValueUpdateModel { Value = "blue" });
+
+            Assert.Equal("blue", (string)JObject.Parse(standIn.Received.Body)["value"]);
+        }
+
+        [Fact]
+        public void AttributeItemGetAllByAttributeIdParsesTheItems()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("GET", "/api/attributeitem/allbyattributeid/" + Id1, "[{\"attributeItemId\":\"" + Id2 + "\",\"value\":\"Red\"}]");
+
+            var items = standIn.Client.AttributeItem.GetAllByAttributeId(Id1);
+
+            Assert.Equal(Id2, items.Single().AttributeItemId);
+            Assert.Equal("Red", items.Single().Value);
+        }
+
+        [Fact]
+        public void PinTypeAddPostsTheModel()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/pintype", "\"" + Id1 + "\"");
+
+            var id = standIn.Client.PinType.Add(new PinTypeModel { Code = "KSK", Name = "Kiosk" });
+
+            Assert.Equal("KSK", (string)JObject.Parse(standIn.Received.Body)["code"]);
+            Assert.Equal(Id1, id);
+        }
+
+        [Fact]
+        public void PreferenceUpdateCompanyNamePostsToTheDocumentedRoute()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/preference/companyname/Contoso", "\"Contoso\"");
+
+            Assert.Equal("Contoso", standIn.Client.Preference.UpdateCompanyName("Contoso"));
+            Assert.Equal("POST", standIn.Received.Method);
+        }
+
+        [Fact]
+        public void PersonSyncPostsTheOptions()
+        {
+            using var standIn = new StandIn();
+            standIn.Answer("POST", "/api/personsync/sync", "[{\"itemName\":\"ann\",\"resultValue\":\"added\"}]");
+
+            var progress = standIn.Client.PersonSync.Sync(new PersonSyncOptionModel { IsSyncUsers = true });
+
+            Assert.True((bool)JObject.Parse(standIn.Received.Body)["isSyncUsers"]);
+            Assert.Equal("added", progress.Single().ResultValue);
+        }
     }
 }

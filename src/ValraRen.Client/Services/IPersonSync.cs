@@ -13,5 +13,8 @@ namespace ValraRen.Client.Services
     /// </summary>
     public interface IPersonSync
     {
+        System.Threading.Tasks.Task<Microsoft.Rest.HttpOperationResponse<PersonSyncOptionModel>> GetPersonSyncOptionModelWithHttpMessagesAsync(Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Microsoft.Rest.HttpOperationResponse<System.Collections.Generic.IList<EnumModel>>> GetPersonSyncProviderTypesWithHttpMessagesAsync(Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Microsoft.Rest.HttpOperationResponse<System.Collections.Generic.IList<ProgressItemModel>>> SyncWithHttpMessagesAsync(PersonSyncOptionModel options, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken));
     }
 }
